@@ -16,10 +16,10 @@ namespace Glowe
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
            
-            ContainerForm containerform2= new ContainerForm();
+            ContainerForm containerForm= new ContainerForm();
            
 
-            containerform2.Tabs.Add(new TitleBarTab(containerform2)
+            containerForm.Tabs.Add(new TitleBarTab(containerForm)
             {
                 Content = new BrowserForm { Text = "Nouvel Onglet" }
                 
@@ -27,11 +27,11 @@ namespace Glowe
 
             // The tab added above is at index 0, so selecting it makes the new page the visible
             // tab when the window opens.
-            containerform2.SelectedTabIndex = 0;
+            containerForm.SelectedTabIndex = 0;
            
 
             var context = new TitleBarTabsApplicationContext();
-            context.Start(containerform2);
+            context.Start(containerForm);
             Application.Run(context);
         }
     }
